@@ -7,6 +7,7 @@ namespace Ophelia.Server.Domain.Model
     public class DataSingleton
     {
         private static DataSingleton instance;
+        private static readonly object instanceLock = new object();
         private string producto;
         private string nombreCadenaConeccion;
         private string urlServicio;
@@ -33,9 +34,12 @@ namespace Ophelia.Server.Domain.Model
         {
             get 
             {
-                if (instance == null)
+                lock (instanceLock)
                 {
-                    instance = new DataSingleton();
+                    if (instance == null)
+                    {
+                        instance = new DataSingleton();
+                    }
                 }
                 return instance;
             }
