@@ -6,7 +6,6 @@ namespace Ophelia.Server.Domain.Model
     /// </summary>
     public class QBE
     {
-        #region AddedProperty
         public string Tabla { get; set; }
         public string Atributo { get; set; }
         public string Etiqueta { get; set; }
@@ -40,7 +39,6 @@ namespace Ophelia.Server.Domain.Model
         public int Fila { get; set; }
         public string TamanoColumna { get; set; }
         public int Contador { get; set; }
-        #endregion
 
     }
 }
