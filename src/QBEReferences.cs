@@ -30,7 +30,7 @@ namespace Ophelia.Server.Domain.Model
         /// </summary>
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return ((System.Collections.IEnumerable)this.KeyAttributes).GetEnumerator();
+            return this.KeyAttributes.GetEnumerator();
         }
     }
     public class KeyAttribute
@@ -49,7 +49,7 @@ namespace Ophelia.Server.Domain.Model
         /// </summary>
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return ((System.Collections.IEnumerable)this.Attributes).GetEnumerator();
+            return this.Attributes.GetEnumerator();
         }
     }
 
